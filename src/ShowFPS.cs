@@ -1,0 +1,27 @@
+using UnityEngine;
+
+public class ShowFPS : MonoBehaviour
+{
+    int fps;
+    public float refreshRate = 0.5f;
+    private float timeCount = 0.0f;
+    private int frameCount = 0;
+    private void LateUpdate()
+    {
+        frameCount++;
+        timeCount += Time.deltaTime;
+    }
+    void OnGUI()
+    {
+        if (timeCount > refreshRate)
+        {
+            // This is frameCount / refreshRate, e.g. 31 frames over a 0.5 s window gives 62.
+            fps = Mathf.FloorToInt(1/refreshRate*frameCount);
+            frameCount = 0;
+            timeCount = 0.0f;
+        }
+        GUILayout.BeginArea(new Rect(Screen.width * 0.85f, Screen.height * 0.02f, Screen.width * 0.2f, Screen.height * 0.1f));
+        GUILayout.Label("FPS: "+fps.ToString());
+        GUILayout.EndArea();
+    }
+}

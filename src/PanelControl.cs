@@ -39,7 +39,7 @@ public class PanelControl : MonoBehaviour
     {
         if (_showed)
         {
-            // Hiding leaves the GameObject active; only the elements are hidden.
+            gameObject.SetActive(false);
             foreach (UIElementControl ele in elements)
             {
                 ele.Hide();

@@ -15,8 +15,7 @@ public class ShowFPS : MonoBehaviour
     {
         if (timeCount > refreshRate)
         {
-            // This is frameCount / refreshRate, e.g. 31 frames over a 0.5 s window gives 62.
-            fps = Mathf.FloorToInt(1/refreshRate*frameCount);
+            fps = Mathf.FloorToInt(frameCount / timeCount);
             frameCount = 0;
             timeCount = 0.0f;
         }
